@@ -27,7 +27,7 @@ namespace QuabeRex
                     "</br> <b> Sender Comments </b>" + HttpUtility.HtmlEncode(textcomments.Text) +
                      "</br>";
                 msg.IsBodyHtml = true;
-                SmtpClient smpt = new SmtpClient("smtp.gmail.com", 587);
+                SmtpClient smpt = new SmtpClient(Environment.GetEnvironmentVariable("SMTP_HOST") ?? "smtp.gmail.com", 587);
                 smpt.EnableSsl = true;
                 smpt.Credentials = new NetworkCredential("contact@mail.example", "YOUR_SMTP_PASSWORD");
                 smpt.Send(msg);
