@@ -1,4 +1,5 @@
 <%@ Page Language="C#" CodeBehind="VenueContactus.aspx.cs" Inherits="QuabeRex.Contactus" %>
+<meta charset="utf-8" />
 <form id="form1" runat="server">
 Name <asp:TextBox ID="txtname" runat="server" />
 <asp:RequiredFieldValidator ID="RequiredFieldValidator1" runat="server" ControlToValidate="txtname" ErrorMessage="Enter your name" Text="*" /><br />
