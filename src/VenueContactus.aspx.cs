@@ -27,10 +27,10 @@ namespace QuabeRex
                     "</br> <b> Sender Comments </b>" + HttpUtility.HtmlEncode(textcomments.Text) +
                      "</br>";
                 msg.IsBodyHtml = true;
-                SmtpClient smpt = new SmtpClient(Environment.GetEnvironmentVariable("SMTP_HOST") ?? "smtp.gmail.com", 587);
-                smpt.EnableSsl = true;
-                smpt.Credentials = new NetworkCredential("contact@mail.example", "YOUR_SMTP_PASSWORD");
-                smpt.Send(msg);
+                SmtpClient smtp = new SmtpClient(Environment.GetEnvironmentVariable("SMTP_HOST") ?? "smtp.gmail.com", 587);
+                smtp.EnableSsl = true;
+                smtp.Credentials = new NetworkCredential("contact@mail.example", "YOUR_SMTP_PASSWORD");
+                smtp.Send(msg);
                 Label1.ForeColor = System.Drawing.Color.Blue;
                 Label1.Text = "Thank You For Contacting ";
                 txtname.Enabled = false;
